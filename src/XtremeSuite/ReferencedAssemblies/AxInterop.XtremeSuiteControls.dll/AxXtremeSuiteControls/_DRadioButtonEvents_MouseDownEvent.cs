@@ -1,0 +1,18 @@
+namespace AxXtremeSuiteControls
+{
+    public class _DRadioButtonEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DRadioButtonEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+}
