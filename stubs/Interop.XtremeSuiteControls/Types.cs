@@ -1,0 +1,28 @@
+// Stand-in for the type-library interop assembly Interop.XtremeSuiteControls: the enums and object
+// types that the wrappers name, declarations only, with no member that no wrapper uses.
+namespace XtremeSuiteControls
+{
+    public enum AppearanceStyle
+    {
+    }
+
+    public enum DateTimeFormat
+    {
+    }
+
+    public enum ScrollBarOrientation
+    {
+    }
+
+    public interface ToolTipContext
+    {
+    }
+
+    public enum UpDownAlignment
+    {
+    }
+
+    public enum UpDownOrientation
+    {
+    }
+}
