@@ -101,4 +101,8 @@ namespace AxXtremeSuiteControls
             this.parent.RaiseOnDropDown(parent, e);
         }
     }
+
+    public delegate void _DComboBoxEvents_KeyDownEventHandler(object sender, _DComboBoxEvents_KeyDownEvent e);
+    public delegate void _DComboBoxEvents_KeyPressEventHandler(object sender, _DComboBoxEvents_KeyPressEvent e);
+    public delegate void _DComboBoxEvents_KeyUpEventHandler(object sender, _DComboBoxEvents_KeyUpEvent e);
 }

@@ -130,6 +130,86 @@ namespace AxXtremeSuiteControls
 			this.dataFormat = dataFormat;
 		}
 	}
+	public class _DTreeViewEvents_MouseDownEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public _DTreeViewEvents_MouseDownEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+	public class _DTreeViewEvents_MouseMoveEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public _DTreeViewEvents_MouseMoveEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+	public class _DTreeViewEvents_MouseUpEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public _DTreeViewEvents_MouseUpEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+	public class _DTreeViewEvents_OLEDragOverEvent
+	{
+		public XtremeSuiteControls.DataObject data;
+		public int effect;
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public short state;
+		public _DTreeViewEvents_OLEDragOverEvent(XtremeSuiteControls.DataObject data, int effect, short button, short shift, int x, int y, short state)
+		{
+			this.data = data;
+			this.effect = effect;
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+			this.state = state;
+		}
+	}
+	public class _DTreeViewEvents_OLEDragDropEvent
+	{
+		public XtremeSuiteControls.DataObject data;
+		public int effect;
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public _DTreeViewEvents_OLEDragDropEvent(XtremeSuiteControls.DataObject data, int effect, short button, short shift, int x, int y)
+		{
+			this.data = data;
+			this.effect = effect;
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
 
 	
 	// Handles AxTreeView's events and sends notifications up to AxTreeView's client
@@ -270,4 +350,23 @@ namespace AxXtremeSuiteControls
 		}	
 	}
 
+	public delegate void _DTreeViewEvents_BeforeLabelEditEventHandler(object sender, _DTreeViewEvents_BeforeLabelEditEvent e);
+	public delegate void _DTreeViewEvents_AfterLabelEditEventHandler(object sender, _DTreeViewEvents_AfterLabelEditEvent e);
+	public delegate void _DTreeViewEvents_NodeCheckEventHandler(object sender, _DTreeViewEvents_NodeCheckEvent e);
+	public delegate void _DTreeViewEvents_MouseDownEventHandler(object sender, _DTreeViewEvents_MouseDownEvent e);
+	public delegate void _DTreeViewEvents_MouseMoveEventHandler(object sender, _DTreeViewEvents_MouseMoveEvent e);
+	public delegate void _DTreeViewEvents_MouseUpEventHandler(object sender, _DTreeViewEvents_MouseUpEvent e);
+	public delegate void _DTreeViewEvents_KeyDownEventHandler(object sender, _DTreeViewEvents_KeyDownEvent e);
+	public delegate void _DTreeViewEvents_KeyPressEventHandler(object sender, _DTreeViewEvents_KeyPressEvent e);
+	public delegate void _DTreeViewEvents_KeyUpEventHandler(object sender, _DTreeViewEvents_KeyUpEvent e);
+	public delegate void _DTreeViewEvents_ExpandEventHandler(object sender, _DTreeViewEvents_ExpandEvent e);
+	public delegate void _DTreeViewEvents_CollapseEventHandler(object sender, _DTreeViewEvents_CollapseEvent e);
+	public delegate void _DTreeViewEvents_NodeClickEventHandler(object sender, _DTreeViewEvents_NodeClickEvent e);
+	public delegate void _DTreeViewEvents_ExpandingEventHandler(object sender, _DTreeViewEvents_ExpandingEvent e);
+	public delegate void _DTreeViewEvents_OLEDragOverEventHandler(object sender, _DTreeViewEvents_OLEDragOverEvent e);
+	public delegate void _DTreeViewEvents_OLEDragDropEventHandler(object sender, _DTreeViewEvents_OLEDragDropEvent e);
+	public delegate void _DTreeViewEvents_OLEStartDragEventHandler(object sender, _DTreeViewEvents_OLEStartDragEvent e);
+	public delegate void _DTreeViewEvents_OLECompleteDragEventHandler(object sender, _DTreeViewEvents_OLECompleteDragEvent e);
+	public delegate void _DTreeViewEvents_OLEGiveFeedbackEventHandler(object sender, _DTreeViewEvents_OLEGiveFeedbackEvent e);
+	public delegate void _DTreeViewEvents_OLESetDataEventHandler(object sender, _DTreeViewEvents_OLESetDataEvent e);
 }

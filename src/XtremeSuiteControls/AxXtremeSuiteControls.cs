@@ -775,4 +775,11 @@ namespace AxXtremeSuiteControls
             keyCode = e.keyCode;
         }
     }
+
+    public delegate void _DColorPickerEvents_MouseDownEventHandler(object sender, _DColorPickerEvents_MouseDownEvent e);
+    public delegate void _DColorPickerEvents_MouseMoveEventHandler(object sender, _DColorPickerEvents_MouseMoveEvent e);
+    public delegate void _DColorPickerEvents_MouseUpEventHandler(object sender, _DColorPickerEvents_MouseUpEvent e);
+    public delegate void _DColorPickerEvents_KeyDownEventHandler(object sender, _DColorPickerEvents_KeyDownEvent e);
+    public delegate void _DColorPickerEvents_KeyPressEventHandler(object sender, _DColorPickerEvents_KeyPressEvent e);
+    public delegate void _DColorPickerEvents_KeyUpEventHandler(object sender, _DColorPickerEvents_KeyUpEvent e);
 }

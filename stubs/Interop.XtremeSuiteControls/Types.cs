@@ -6,7 +6,39 @@ namespace XtremeSuiteControls
     {
     }
 
+    public enum ComboBoxStyle
+    {
+    }
+
+    public interface DataObject
+    {
+    }
+
     public enum DateTimeFormat
+    {
+    }
+
+    public enum GroupBoxBorderStyle
+    {
+    }
+
+    public interface ImageManagerIcons
+    {
+    }
+
+    public interface MarkupContext
+    {
+    }
+
+    public enum OLEDragConstants
+    {
+    }
+
+    public enum OLEDropConstants
+    {
+    }
+
+    public enum ResizerBorderStyle
     {
     }
 
@@ -14,7 +46,31 @@ namespace XtremeSuiteControls
     {
     }
 
+    public enum SliderOrientation
+    {
+    }
+
+    public enum SliderTickStyle
+    {
+    }
+
     public interface ToolTipContext
+    {
+    }
+
+    public enum TreeViewLabelEdit
+    {
+    }
+
+    public enum TreeViewLinesStyle
+    {
+    }
+
+    public interface TreeViewNode
+    {
+    }
+
+    public interface TreeViewNodes
     {
     }
 
@@ -23,6 +79,10 @@ namespace XtremeSuiteControls
     }
 
     public enum UpDownOrientation
+    {
+    }
+
+    public enum WebBrowserScrollBar
     {
     }
 }
