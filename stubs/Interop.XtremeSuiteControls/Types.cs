@@ -6,7 +6,31 @@ namespace XtremeSuiteControls
     {
     }
 
+    public interface DataObject
+    {
+    }
+
     public enum DateTimeFormat
+    {
+    }
+
+    public enum ListBoxMultiSelectStyle
+    {
+    }
+
+    public enum ListBoxStyle
+    {
+    }
+
+    public interface MarkupContext
+    {
+    }
+
+    public enum OLEDragConstants
+    {
+    }
+
+    public enum OLEDropConstants
     {
     }
 
