@@ -14,11 +14,43 @@ namespace XtremeSuiteControls
     {
     }
 
+    public interface ImageManagerIcons
+    {
+    }
+
     public enum ListBoxMultiSelectStyle
     {
     }
 
     public enum ListBoxStyle
+    {
+    }
+
+    public enum ListViewArrange
+    {
+    }
+
+    public interface ListViewColumnHeader
+    {
+    }
+
+    public interface ListViewColumnHeaders
+    {
+    }
+
+    public interface ListViewItem
+    {
+    }
+
+    public interface ListViewItems
+    {
+    }
+
+    public enum ListViewLabelEdit
+    {
+    }
+
+    public enum ListViewStyle
     {
     }
 
