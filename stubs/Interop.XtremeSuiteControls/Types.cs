@@ -2,6 +2,10 @@
 // types that the wrappers name, declarations only, with no member that no wrapper uses.
 namespace XtremeSuiteControls
 {
+    public enum AlignmentStyle
+    {
+    }
+
     public enum AppearanceStyle
     {
     }
@@ -11,6 +15,10 @@ namespace XtremeSuiteControls
     }
 
     public enum DateTimeFormat
+    {
+    }
+
+    public interface ImageManagerIcon
     {
     }
 
@@ -66,7 +74,15 @@ namespace XtremeSuiteControls
     {
     }
 
+    public enum PushButtonStyle
+    {
+    }
+
     public enum ScrollBarOrientation
+    {
+    }
+
+    public enum TextImageRelationStyle
     {
     }
 
