@@ -10,6 +10,10 @@ namespace XtremeSuiteControls
     {
     }
 
+    public enum CheckAlignment
+    {
+    }
+
     public interface DataObject
     {
     }

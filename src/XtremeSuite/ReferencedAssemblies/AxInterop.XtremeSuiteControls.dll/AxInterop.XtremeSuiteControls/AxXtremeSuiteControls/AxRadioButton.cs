@@ -516,7 +516,7 @@ namespace AxXtremeSuiteControls
         }
 
         [ComAliasName("stdole.StdFont"), DispId(-512), Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public override Font Font
+        public override System.Drawing.Font Font
         {
             get
             {
