@@ -86,6 +86,14 @@ namespace XtremeSuiteControls
     {
     }
 
+    public interface TabControlItem
+    {
+    }
+
+    public interface TabPaintManager
+    {
+    }
+
     public enum TextImageRelationStyle
     {
     }
@@ -99,6 +107,26 @@ namespace XtremeSuiteControls
     }
 
     public enum UpDownOrientation
+    {
+    }
+
+    public enum XTPTabAppearanceStyle
+    {
+    }
+
+    public enum XTPTabColorStyle
+    {
+    }
+
+    public enum XTPTabItemButtonFlags
+    {
+    }
+
+    public enum XTPTabNavigateButton
+    {
+    }
+
+    public enum XTPTabNavigateButtonFlags
     {
     }
 }
