@@ -2,7 +2,15 @@
 // types that the wrappers name, declarations only, with no member that no wrapper uses.
 namespace XtremeSuiteControls
 {
+    public enum AlignmentStyle
+    {
+    }
+
     public enum AppearanceStyle
+    {
+    }
+
+    public enum CheckAlignment
     {
     }
 
@@ -22,7 +30,47 @@ namespace XtremeSuiteControls
     {
     }
 
+    public interface ImageManagerIcon
+    {
+    }
+
     public interface ImageManagerIcons
+    {
+    }
+
+    public enum ListBoxMultiSelectStyle
+    {
+    }
+
+    public enum ListBoxStyle
+    {
+    }
+
+    public enum ListViewArrange
+    {
+    }
+
+    public interface ListViewColumnHeader
+    {
+    }
+
+    public interface ListViewColumnHeaders
+    {
+    }
+
+    public interface ListViewItem
+    {
+    }
+
+    public interface ListViewItems
+    {
+    }
+
+    public enum ListViewLabelEdit
+    {
+    }
+
+    public enum ListViewStyle
     {
     }
 
@@ -35,6 +83,10 @@ namespace XtremeSuiteControls
     }
 
     public enum OLEDropConstants
+    {
+    }
+
+    public enum PushButtonStyle
     {
     }
 
@@ -51,6 +103,18 @@ namespace XtremeSuiteControls
     }
 
     public enum SliderTickStyle
+    {
+    }
+
+    public interface TabControlItem
+    {
+    }
+
+    public interface TabPaintManager
+    {
+    }
+
+    public enum TextImageRelationStyle
     {
     }
 
@@ -83,6 +147,26 @@ namespace XtremeSuiteControls
     }
 
     public enum WebBrowserScrollBar
+    {
+    }
+
+    public enum XTPTabAppearanceStyle
+    {
+    }
+
+    public enum XTPTabColorStyle
+    {
+    }
+
+    public enum XTPTabItemButtonFlags
+    {
+    }
+
+    public enum XTPTabNavigateButton
+    {
+    }
+
+    public enum XTPTabNavigateButtonFlags
     {
     }
 }
