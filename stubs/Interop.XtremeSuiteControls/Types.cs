@@ -6,6 +6,10 @@ namespace XtremeSuiteControls
     {
     }
 
+    public interface DataObject
+    {
+    }
+
     public enum DateTimeFormat
     {
     }

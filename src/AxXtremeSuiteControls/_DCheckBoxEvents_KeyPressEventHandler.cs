@@ -1,0 +1,4 @@
+namespace AxXtremeSuiteControls
+{
+    public delegate void _DCheckBoxEvents_KeyPressEventHandler(object sender, _DCheckBoxEvents_KeyPressEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxXtremeSuiteControls
+{
+    public delegate void _DCheckBoxEvents_KeyUpEventHandler(object sender, _DCheckBoxEvents_KeyUpEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxXtremeSuiteControls
+{
+    public delegate void _DCheckBoxEvents_MouseDownEventHandler(object sender, _DCheckBoxEvents_MouseDownEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxXtremeSuiteControls
+{
+    public delegate void _DCheckBoxEvents_MouseMoveEventHandler(object sender, _DCheckBoxEvents_MouseMoveEvent e);
+}

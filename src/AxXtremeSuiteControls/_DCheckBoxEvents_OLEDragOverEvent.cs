@@ -1,0 +1,26 @@
+namespace AxXtremeSuiteControls
+{
+
+    public class _DCheckBoxEvents_OLEDragOverEvent
+    {
+        public XtremeSuiteControls.DataObject data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public short state;
+
+        public _DCheckBoxEvents_OLEDragOverEvent(XtremeSuiteControls.DataObject data, int effect, short button, short shift, int x, int y, short state)
+        {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+            this.state = state;
+        }
+
+    }
+}

@@ -1,0 +1,4 @@
+namespace AxXtremeSuiteControls
+{
+    public delegate void _DCheckBoxEvents_OLEDragOverEventHandler(object sender, _DCheckBoxEvents_OLEDragOverEvent e);
+}
