@@ -1,0 +1,18 @@
+namespace AxXtremeSuiteControls
+{
+	public class _DProgressBarEvents_MouseUpEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+
+		public _DProgressBarEvents_MouseUpEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+}

@@ -1,0 +1,4 @@
+namespace AxXtremeSuiteControls
+{
+	public delegate void _DProgressBarEvents_MouseUpEventHandler(object sender, _DProgressBarEvents_MouseUpEvent e);
+}
