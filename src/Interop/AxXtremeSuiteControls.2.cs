@@ -292,7 +292,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((ocx != null & PropsValid()))
+                if ((ocx != null && PropsValid()))
                 {
                     return AxHost.GetColorFromOleColor(ocx.BackColor);
                 }
@@ -340,7 +340,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((ocx != null & PropsValid()))
+                if ((ocx != null && PropsValid()))
                 {
                     return ocx.Enabled;
                 }
@@ -367,7 +367,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((ocx != null & PropsValid()))
+                if ((ocx != null && PropsValid()))
                 {
                     return (System.Drawing.Font)AxHost.GetFontFromIFont(((object)(ocx.Font)));
                 }
@@ -394,7 +394,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((ocx != null & PropsValid()))
+                if ((ocx != null && PropsValid()))
                 {
                     return AxHost.GetColorFromOleColor(ocx.ForeColor);
                 }
@@ -508,7 +508,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((ocx != null & PropsValid()))
+                if ((ocx != null && PropsValid()))
                 {
                     return ocx.RightToLeft;
                 }
