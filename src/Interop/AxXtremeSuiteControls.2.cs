@@ -805,6 +805,280 @@ namespace AxXtremeSuiteControls
             parent.RaiseOnMouseUpEvent(parent, e);
         }
     }
+
+    /// <summary>
+    /// _DFlatEditEvents_MouseDownEvent
+    /// </summary>
+    public class _DFlatEditEvents_MouseDownEvent
+    {
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DFlatEditEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// _DFlatEditEvents_MouseMoveEvent
+    /// </summary>
+    public class _DFlatEditEvents_MouseMoveEvent
+    {
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DFlatEditEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// _DFlatEditEvents_MouseUpEvent
+    /// </summary>
+    public class _DFlatEditEvents_MouseUpEvent
+    {
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DFlatEditEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// _DFlatEditEvents_OLEDragOverEvent
+    /// </summary>
+    public class _DFlatEditEvents_OLEDragOverEvent
+    {
+
+        public XtremeSuiteControls.DataObject data;
+
+        public int effect;
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public short state;
+
+        public _DFlatEditEvents_OLEDragOverEvent(XtremeSuiteControls.DataObject data, int effect, short button, short shift, int x, int y, short state)
+        {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+            this.state = state;
+        }
+    }
+
+    /// <summary>
+    /// _DFlatEditEvents_OLEDragDropEvent
+    /// </summary>
+    public class _DFlatEditEvents_OLEDragDropEvent
+    {
+
+        public XtremeSuiteControls.DataObject data;
+
+        public int effect;
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DFlatEditEvents_OLEDragDropEvent(XtremeSuiteControls.DataObject data, int effect, short button, short shift, int x, int y)
+        {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// _DLabelEvents_MouseDownEvent
+    /// </summary>
+    public class _DLabelEvents_MouseDownEvent
+    {
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DLabelEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// _DLabelEvents_MouseMoveEvent
+    /// </summary>
+    public class _DLabelEvents_MouseMoveEvent
+    {
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DLabelEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// _DLabelEvents_MouseUpEvent
+    /// </summary>
+    public class _DLabelEvents_MouseUpEvent
+    {
+
+        public short button;
+
+        public short shift;
+
+        public int x;
+
+        public int y;
+
+        public _DLabelEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// _DFlatEditEvents_MouseDownEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_MouseDownEventHandler(object sender, _DFlatEditEvents_MouseDownEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_MouseMoveEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_MouseMoveEventHandler(object sender, _DFlatEditEvents_MouseMoveEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_MouseUpEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_MouseUpEventHandler(object sender, _DFlatEditEvents_MouseUpEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_KeyDownEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_KeyDownEventHandler(object sender, _DFlatEditEvents_KeyDownEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_KeyPressEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_KeyPressEventHandler(object sender, _DFlatEditEvents_KeyPressEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_KeyUpEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_KeyUpEventHandler(object sender, _DFlatEditEvents_KeyUpEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_OLEDragOverEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_OLEDragOverEventHandler(object sender, _DFlatEditEvents_OLEDragOverEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_OLEDragDropEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_OLEDragDropEventHandler(object sender, _DFlatEditEvents_OLEDragDropEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_OLEStartDragEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_OLEStartDragEventHandler(object sender, _DFlatEditEvents_OLEStartDragEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_OLECompleteDragEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_OLECompleteDragEventHandler(object sender, _DFlatEditEvents_OLECompleteDragEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_OLEGiveFeedbackEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_OLEGiveFeedbackEventHandler(object sender, _DFlatEditEvents_OLEGiveFeedbackEvent e);
+
+    /// <summary>
+    /// _DFlatEditEvents_OLESetDataEventHandler
+    /// </summary>
+    public delegate void _DFlatEditEvents_OLESetDataEventHandler(object sender, _DFlatEditEvents_OLESetDataEvent e);
+
+    /// <summary>
+    /// _DLabelEvents_MouseDownEventHandler
+    /// </summary>
+    public delegate void _DLabelEvents_MouseDownEventHandler(object sender, _DLabelEvents_MouseDownEvent e);
+
+    /// <summary>
+    /// _DLabelEvents_MouseMoveEventHandler
+    /// </summary>
+    public delegate void _DLabelEvents_MouseMoveEventHandler(object sender, _DLabelEvents_MouseMoveEvent e);
+
+    /// <summary>
+    /// _DLabelEvents_MouseUpEventHandler
+    /// </summary>
+    public delegate void _DLabelEvents_MouseUpEventHandler(object sender, _DLabelEvents_MouseUpEvent e);
 }
 
 #pragma warning restore 1591

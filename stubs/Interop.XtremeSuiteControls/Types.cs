@@ -2,6 +2,10 @@
 // types that the wrappers name, declarations only, with no member that no wrapper uses.
 namespace XtremeSuiteControls
 {
+    public enum AlignmentStyle
+    {
+    }
+
     public enum AppearanceStyle
     {
     }
@@ -11,6 +15,14 @@ namespace XtremeSuiteControls
     }
 
     public enum DateTimeFormat
+    {
+    }
+
+    public interface ImageManagerIcon
+    {
+    }
+
+    public interface MarkupContext
     {
     }
 

@@ -1,0 +1,28 @@
+// Stand-in for the type-library interop assembly Interop.XtremeSuiteControls (the FlatEdit ActiveX
+// control): declarations only, with just the members that the wrapper and its event sink use.
+namespace XtremeSuiteControls
+{
+    public interface _DFlatEdit
+    {
+        void AboutBox();
+    }
+
+    public interface _DFlatEditEvents
+    {
+        void Change();
+        void Click();
+        void DblClick();
+        void MouseDown(short button, short shift, int x, int y);
+        void MouseMove(short button, short shift, int x, int y);
+        void MouseUp(short button, short shift, int x, int y);
+        void KeyDown(ref short keyCode, short shift);
+        void KeyPress(ref short keyAscii);
+        void KeyUp(ref short keyCode, short shift);
+        void OLEDragOver(DataObject data, ref int effect, short button, short shift, int x, int y, short state);
+        void OLEDragDrop(DataObject data, ref int effect, short button, short shift, int x, int y);
+        void OLEStartDrag(ref DataObject data, ref int allowedEffects);
+        void OLECompleteDrag(ref int effect);
+        void OLEGiveFeedback(ref int effect, ref bool defaultCursors);
+        void OLESetData(DataObject data, ref short dataFormat);
+    }
+}
