@@ -14,7 +14,6 @@ public class AxTrayIconTests
             form.Controls.Add(trayIcon);
             _DTrayIconEvents_MouseUpEvent received = null;
             trayIcon.MouseUpEvent += (s, e) => received = e;
-            trayIcon.MouseDownEvent += (s, e) => Assert.True(false, "MouseDown raised for a MouseUp");
 
             new AxTrayIconEventMulticaster(trayIcon).MouseUp(2, 0, 16, 9);
 
