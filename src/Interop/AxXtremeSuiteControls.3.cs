@@ -4,11 +4,8 @@ namespace AxXtremeSuiteControls
 {
     using System;
     using System.ComponentModel;
-    using System.Drawing;
     using System.Windows.Forms;
-    using Microsoft.Win32;
     using System.Runtime.InteropServices;
-    using System.Security.Permissions;
     using XtremeSuiteControls;
 
     [DesignTimeVisible(true)]
