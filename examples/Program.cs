@@ -6,6 +6,7 @@ using AxXtremeSuiteControls;
 // program calls the control's event sink, as the ActiveX control would, and prints what the handlers got.
 static class Program
 {
+    [STAThread]
     static void Main()
     {
         using (var form = new Form())
