@@ -854,9 +854,7 @@ public class AxComboBox : System.Windows.Forms.AxHost
 			System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 		}
 
-		string oleReturnValue = this.ocx.get_List(index);
-
-		return oleReturnValue;
+		return this.ocx.get_List(index);
 	}
 
 	public virtual void set_List(int index, string param0)
@@ -883,9 +881,8 @@ public class AxComboBox : System.Windows.Forms.AxHost
 		paramsArray[1] = System.Reflection.Missing.Value;
 		paramsArray[2] = System.Reflection.Missing.Value;
 
-		System.Type thisType = typeof(XtremeSuiteControls._DComboBox);
-		System.Reflection.MethodInfo thisMethod = thisType.GetMethod("AddItem");
-		thisMethod.Invoke(this.ocx, paramsArray);
+		System.Reflection.MethodInfo addItemMethod = typeof(XtremeSuiteControls._DComboBox).GetMethod("AddItem");
+		addItemMethod.Invoke(this.ocx, paramsArray);
 	}
 
 	public virtual void AddItem(string item, object index, object data)
@@ -929,9 +926,7 @@ public class AxComboBox : System.Windows.Forms.AxHost
 			System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 		}
 
-		object oleReturnValue = this.ocx.get_ItemData(index);
-
-		return oleReturnValue;
+		return this.ocx.get_ItemData(index);
 	}
 
 	public virtual void set_ItemData(int index, object param0)
@@ -953,9 +948,7 @@ public class AxComboBox : System.Windows.Forms.AxHost
 			System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 		}
 
-		int oleReturnValue = this.ocx.FindItem(indexStart, @string, exact);
-
-		return oleReturnValue;
+		return this.ocx.FindItem(indexStart, @string, exact);
 	}
 
 	public virtual string get_MarkupList(int index)
@@ -966,9 +959,7 @@ public class AxComboBox : System.Windows.Forms.AxHost
 			System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 		}
 
-		string oleReturnValue = this.ocx.get_MarkupList(index);
-
-		return oleReturnValue;
+		return this.ocx.get_MarkupList(index);
 	}
 
 	public virtual void set_MarkupList(int index, string param0)

@@ -112,7 +112,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("FileName", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.FileName;
+				return ocx.FileName;
 			}
 			set
 			{
@@ -135,7 +135,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("Filter", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.Filter;
+				return ocx.Filter;
 			}
 			set
 			{
@@ -158,7 +158,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("DefaultExt", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.DefaultExt;
+				return ocx.DefaultExt;
 			}
 			set
 			{
@@ -181,7 +181,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("DialogTitle", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.DialogTitle;
+				return ocx.DialogTitle;
 			}
 			set
 			{
@@ -204,7 +204,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("InitDir", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.InitDir;
+				return ocx.InitDir;
 			}
 			set
 			{
@@ -295,7 +295,7 @@ namespace AxXtremeSuiteControls
 			{
 				if ((ocx != null) && PropsValid())
 				{
-					return (Font) AxHost.GetFontFromIFont(ocx.Font);
+					return AxHost.GetFontFromIFont(ocx.Font);
 				}
 
 				return base.Font;
@@ -321,7 +321,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("HelpFile", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.HelpFile;
+				return ocx.HelpFile;
 			}
 			set
 			{
@@ -390,7 +390,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("HelpKey", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.HelpKey;
+				return ocx.HelpKey;
 			}
 			set
 			{
@@ -413,7 +413,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("RegistryKey", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.RegistryKey;
+				return ocx.RegistryKey;
 			}
 			set
 			{
@@ -436,7 +436,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("ProfileName", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.ProfileName;
+				return ocx.ProfileName;
 			}
 			set
 			{
@@ -621,7 +621,7 @@ namespace AxXtremeSuiteControls
 					throw new AxHost.InvalidActiveXStateException("FileTitle", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
 
-				return (string) ocx.FileTitle;
+				return ocx.FileTitle;
 			}
 		}
 
@@ -636,8 +636,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowColor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowColor();
-			return ret;
+			return ocx.ShowColor();
 		}
 
 		public virtual int ShowOpen()
@@ -647,8 +646,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowOpen();
-			return ret;
+			return ocx.ShowOpen();
 		}
 
 		public virtual int ShowSave()
@@ -658,8 +656,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowSave", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowSave();
-			return ret;
+			return ocx.ShowSave();
 		}
 
 		public virtual int ShowBrowseFolder()
@@ -669,8 +666,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowBrowseFolder", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowBrowseFolder();
-			return ret;
+			return ocx.ShowBrowseFolder();
 		}
 
 		public virtual int ShowFont()
@@ -680,8 +676,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowFont", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowFont();
-			return ret;
+			return ocx.ShowFont();
 		}
 
 		public virtual int ShowHelp()
@@ -691,8 +686,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowHelp", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowHelp();
-			return ret;
+			return ocx.ShowHelp();
 		}
 
 		public virtual int ShowTipOfTheDay(bool startup)
@@ -702,8 +696,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowTipOfTheDay", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowTipOfTheDay(startup);
-			return ret;
+			return ocx.ShowTipOfTheDay(startup);
 		}
 
 		public virtual int ShowWindowList(int hWndMDIClient)
@@ -713,8 +706,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowWindowList", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowWindowList(hWndMDIClient);
-			return ret;
+			return ocx.ShowWindowList(hWndMDIClient);
 		}
 
 		public virtual string GetNextFileName()
@@ -724,8 +716,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("GetNextFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			string ret = (string) ocx.GetNextFileName();
-			return ret;
+			return ocx.GetNextFileName();
 		}
 
 		public virtual int ShowPrinter()
@@ -735,8 +726,7 @@ namespace AxXtremeSuiteControls
 				throw new AxHost.InvalidActiveXStateException("ShowPrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
  
-			int ret = (int) ocx.ShowPrinter();
-			return ret;
+			return ocx.ShowPrinter();
 		}
 
 		public virtual void AboutBox()

@@ -586,8 +586,7 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("get_List", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.String ret = (System.String)ocx.get_List(index);
-			return (System.String)ret;
+			return ocx.get_List(index);
         }
         
         public  virtual  void set_List(System.Int32   index, System.String   param0)
@@ -601,10 +600,8 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("AddItem", AxHost.ActiveXInvokeKind.MethodInvoke);
-			object[] args;
-			Type type_1 = typeof(XtremeSuiteControls._DListBox);
-			System.Reflection.MethodInfo mi = type_1.GetMethod("AddItem");
-			args = new object[] {item, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+			System.Reflection.MethodInfo mi = typeof(XtremeSuiteControls._DListBox).GetMethod("AddItem");
+			object[] args = new object[] {item, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
 			mi.Invoke(ocx, args);
         }
         
@@ -633,8 +630,7 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("get_Selected", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Boolean ret = (System.Boolean)ocx.get_Selected(index);
-			return (System.Boolean)ret;
+			return ocx.get_Selected(index);
         }
         
         public  virtual  void set_Selected(System.Int32   index, System.Boolean   param0)
@@ -648,8 +644,7 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("get_Checked", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Boolean ret = (System.Boolean)ocx.get_Checked(index);
-			return (System.Boolean)ret;
+			return ocx.get_Checked(index);
         }
         
         public  virtual  void set_Checked(System.Int32   index, System.Boolean   param0)
@@ -663,8 +658,7 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("get_MarkupList", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.String ret = (System.String)ocx.get_MarkupList(index);
-			return (System.String)ret;
+			return ocx.get_MarkupList(index);
         }
         
         public  virtual  void set_MarkupList(System.Int32   index, System.String   param0)
@@ -678,8 +672,7 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("get_ItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Object ret = (System.Object)ocx.get_ItemData(index);
-			return (System.Object)ret;
+			return ocx.get_ItemData(index);
         }
         
         public  virtual  void set_ItemData(System.Int32   index, System.Object   param0)
@@ -693,8 +686,7 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("FindItem", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Int32 ret = (System.Int32)ocx.FindItem(indexStart, @string, exact);
-			return (System.Int32)ret;
+			return ocx.FindItem(indexStart, @string, exact);
         }
         
         public  virtual  void OLEDrag()
@@ -708,8 +700,7 @@ namespace AxXtremeSuiteControls
         {
 			if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("HitTest", AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Int32 ret = (System.Int32)ocx.HitTest(x, y);
-			return (System.Int32)ret;
+			return ocx.HitTest(x, y);
         }
         
         public  virtual  void AboutBox()

@@ -940,8 +940,7 @@ namespace AxXtremeSuiteControls
             {
                 throw new AxHost.InvalidActiveXStateException("GetNextSelectedItem", ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetNextSelectedItem(firstItem);
-            return result;
+            return this.ocx.GetNextSelectedItem(firstItem);
         }
         public virtual void AboutBox()
         {
@@ -965,8 +964,7 @@ namespace AxXtremeSuiteControls
             {
                 throw new AxHost.InvalidActiveXStateException("GetFirstVisible", ActiveXInvokeKind.MethodInvoke);
             }
-            ListViewItem result = this.ocx.GetFirstVisible();
-            return result;
+            return this.ocx.GetFirstVisible();
         }
         public virtual ListViewItem HitTest(float x, float y)
         {
@@ -974,8 +972,7 @@ namespace AxXtremeSuiteControls
             {
                 throw new AxHost.InvalidActiveXStateException("HitTest", ActiveXInvokeKind.MethodInvoke);
             }
-            ListViewItem result = this.ocx.HitTest(x, y);
-            return result;
+            return this.ocx.HitTest(x, y);
         }
         public virtual void StartLabelEdit()
         {
@@ -999,8 +996,7 @@ namespace AxXtremeSuiteControls
                 Missing.Value
             };
             MethodInfo findItemMethod = typeof(_DListView).GetMethod("FindItem");
-            ListViewItem result = (ListViewItem)findItemMethod.Invoke(this.ocx, arguments);
-            return result;
+            return (ListViewItem)findItemMethod.Invoke(this.ocx, arguments);
         }
         public virtual ListViewItem FindItem(string sz, object where, object index, object fPartial)
         {
@@ -1008,8 +1004,7 @@ namespace AxXtremeSuiteControls
             {
                 throw new AxHost.InvalidActiveXStateException("FindItem", ActiveXInvokeKind.MethodInvoke);
             }
-            ListViewItem result = this.ocx.FindItem(sz, where, index, fPartial);
-            return result;
+            return this.ocx.FindItem(sz, where, index, fPartial);
         }
         public virtual void SetIconSize(int cx, int cy)
         {

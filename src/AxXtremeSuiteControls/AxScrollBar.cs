@@ -32,7 +32,7 @@ namespace AxXtremeSuiteControls
 				if (ocx == null)
 					throw new AxHost.InvalidActiveXStateException("CtlAutoSize", AxHost.ActiveXInvokeKind.PropertyGet);
 
-				return (bool)ocx.AutoSize;
+				return ocx.AutoSize;
 			}
 
 			set
@@ -242,7 +242,7 @@ namespace AxXtremeSuiteControls
 			{
 				// Can't call methods on Ocx unless created, so check for Control's existance
 				if (ocx != null && PropsValid())
-					return (bool)ocx.Enabled;
+					return ocx.Enabled;
 				else
 					return base.Enabled;
 			}
@@ -254,7 +254,7 @@ namespace AxXtremeSuiteControls
 
 				// set on the Activex Control if created
 				if (ocx != null)
-					ocx.Enabled = (bool)value;
+					ocx.Enabled = value;
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace AxXtremeSuiteControls
 				if (ocx == null)
 					throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertyGet);
 
-				return (int)ocx.hWnd;
+				return ocx.hWnd;
 			}
 
 			set
@@ -290,7 +290,7 @@ namespace AxXtremeSuiteControls
 				if (ocx == null)
 					throw new AxHost.InvalidActiveXStateException("ControlToolTip", AxHost.ActiveXInvokeKind.PropertyGet);
 
-				return (System.String)ocx.ControlToolTip;
+				return ocx.ControlToolTip;
 			}
 
 			set
@@ -312,7 +312,7 @@ namespace AxXtremeSuiteControls
 				if (ocx == null)
 					throw new AxHost.InvalidActiveXStateException("ToolTipContext", AxHost.ActiveXInvokeKind.PropertyGet);
 
-				return (XtremeSuiteControls.ToolTipContext)ocx.ToolTipContext;
+				return ocx.ToolTipContext;
 			}
 		}
 

@@ -514,8 +514,7 @@ namespace AxXtremeSuiteControls
             {
                 throw new AxHost.InvalidActiveXStateException("InsertItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            XtremeSuiteControls.TabControlItem ret = (XtremeSuiteControls.TabControlItem)ocx.InsertItem(index, caption, child, image);
-            return ret;
+            return ocx.InsertItem(index, caption, child, image);
         }
                     
         public virtual void SetImageList(object imageList)
@@ -542,8 +541,7 @@ namespace AxXtremeSuiteControls
             {
                 throw new AxHost.InvalidActiveXStateException("Item", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            XtremeSuiteControls.TabControlItem ret = (XtremeSuiteControls.TabControlItem)ocx.Item(index);
-            return ret;
+            return ocx.Item(index);
         }
                     
         public virtual void RemoveAll()
@@ -561,8 +559,7 @@ namespace AxXtremeSuiteControls
             {
                 throw new AxHost.InvalidActiveXStateException("HitTest", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            XtremeSuiteControls.TabControlItem ret = (XtremeSuiteControls.TabControlItem)ocx.HitTest(x, y);
-            return ret;
+            return ocx.HitTest(x, y);
         }
                     
         public virtual void ShowNavigateButton(XtremeSuiteControls.XTPTabNavigateButton button, XtremeSuiteControls.XTPTabNavigateButtonFlags flags)

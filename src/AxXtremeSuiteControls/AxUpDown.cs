@@ -179,7 +179,7 @@ namespace AxXtremeSuiteControls
 			{
 				// Can't call methods on Ocx unless created, so check for Control's existance
 				if (ocx != null && PropsValid())
-					return (bool)ocx.Enabled;
+					return ocx.Enabled;
 				else
 					return base.Enabled;
 			}
@@ -191,7 +191,7 @@ namespace AxXtremeSuiteControls
 
 				// set on the Activex Control if created
 				if (ocx != null)
-					ocx.Enabled = (bool)value;
+					ocx.Enabled = value;
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace AxXtremeSuiteControls
 				if (ocx == null)
 					throw new AxHost.InvalidActiveXStateException("ControlToolTip", AxHost.ActiveXInvokeKind.PropertyGet);
 
-				return (System.String)ocx.ControlToolTip;
+				return ocx.ControlToolTip;
 			}
 
 			set
@@ -331,7 +331,7 @@ namespace AxXtremeSuiteControls
 				if (ocx == null)
 					throw new AxHost.InvalidActiveXStateException("ToolTipContext", AxHost.ActiveXInvokeKind.PropertyGet);
 
-				return (XtremeSuiteControls.ToolTipContext)ocx.ToolTipContext;
+				return ocx.ToolTipContext;
 			}
 		}
 

@@ -331,8 +331,7 @@ namespace AxXtremeSuiteControls {
                 System.Reflection.Missing.Value,
                 System.Reflection.Missing.Value,
                 System.Reflection.Missing.Value};
-        Type targetType = typeof(_DWebBrowser);
-        System.Reflection.MethodInfo targetMethod = targetType.GetMethod("Navigate");
+        System.Reflection.MethodInfo targetMethod = typeof(_DWebBrowser).GetMethod("Navigate");
         targetMethod.Invoke(this.ocx, paramsField);
     }
     
@@ -352,8 +351,7 @@ namespace AxXtremeSuiteControls {
                 cmdExecOpt,
                 System.Reflection.Missing.Value,
                 System.Reflection.Missing.Value};
-        Type targetType = typeof(_DWebBrowser);
-        System.Reflection.MethodInfo targetMethod = targetType.GetMethod("ExecWB");
+        System.Reflection.MethodInfo targetMethod = typeof(_DWebBrowser).GetMethod("ExecWB");
         targetMethod.Invoke(this.ocx, paramsField);
     }
     
@@ -398,8 +396,7 @@ namespace AxXtremeSuiteControls {
         }
         object[] paramsField = new object[] {
                 System.Reflection.Missing.Value};
-        Type targetType = typeof(_DWebBrowser);
-        System.Reflection.MethodInfo targetMethod = targetType.GetMethod("Refresh2");
+        System.Reflection.MethodInfo targetMethod = typeof(_DWebBrowser).GetMethod("Refresh2");
         targetMethod.Invoke(this.ocx, paramsField);
     }
     
