@@ -154,7 +154,7 @@ namespace AxXtremeSuiteControls
             get
             {
                 if (ocx != null && this.PropsValid())
-                    return (Font)AxHost.GetFontFromIFont(ocx.Font);
+                    return AxHost.GetFontFromIFont(ocx.Font);
                 else
                     return base.Font;
             }
@@ -897,9 +897,6 @@ namespace AxXtremeSuiteControls
         /// <summary>
         /// Provides access to the StartLabelEdit method on the OCX.
         /// </summary>
-        /// <remarks>
-        /// The return value must be type 'void'.  
-        /// </remarks>
         public virtual void StartLabelEdit()
         {
             if (ocx == null)
@@ -912,45 +909,30 @@ namespace AxXtremeSuiteControls
         /// <summary>
         /// Provides access to the GetVisibleCount method on the OCX.
         /// </summary>
-        /// <remarks>
-        /// The return value must be type 'int'.  
-        /// </remarks>
         public virtual int GetVisibleCount()
         {
             if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("GetVisibleCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int value;
-
-            value = ocx.GetVisibleCount();
-            return value;
+            return ocx.GetVisibleCount();
         }
 
         /// <summary>
         /// Provides access to the HitTest method on the OCX.
         /// </summary>
-        /// <remarks>
-        /// The return value must be type 'XtremeSuiteControls.TreeViewNode'.  
-        /// </remarks>
         public virtual XtremeSuiteControls.TreeViewNode HitTest(float x, float y)
         {
             if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("HitTest", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            XtremeSuiteControls.TreeViewNode value;
-
-            value = ocx.HitTest(x, y);
-            return value;
+            return ocx.HitTest(x, y);
         }
 
         /// <summary>
         /// Provides access to the OLEDrag method on the OCX.
         /// </summary>
-        /// <remarks>
-        /// The return value must be type 'void'.  
-        /// </remarks>
         public virtual void OLEDrag()
         {
             if (ocx == null)
@@ -963,9 +945,6 @@ namespace AxXtremeSuiteControls
         /// <summary>
         /// Provides access to the SetIconSize method on the OCX.
         /// </summary>
-        /// <remarks>
-        /// The return value must be type 'void'.  
-        /// </remarks>
         public virtual void SetIconSize(int cx, int cy)
         {
             if (ocx == null)
@@ -978,9 +957,6 @@ namespace AxXtremeSuiteControls
         /// <summary>
         /// Provides access to the AboutBox method on the OCX.
         /// </summary>
-        /// <remarks>
-        /// The return value must be type 'void'.  
-        /// </remarks>
         public virtual void AboutBox()
         {
             if (ocx == null)
@@ -993,9 +969,6 @@ namespace AxXtremeSuiteControls
         /// <summary>
         /// Provides access to the EnableExplorerStyle method on the OCX.
         /// </summary>
-        /// <remarks>
-        /// The return value must be type 'void'.  
-        /// </remarks>
         public virtual void EnableExplorerStyle(bool enable, bool autoHideExpandButtons)
         {
             if (ocx == null)
