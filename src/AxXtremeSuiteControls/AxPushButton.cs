@@ -33,7 +33,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Value", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -41,7 +41,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Value", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -54,7 +54,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Caption", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -62,7 +62,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Caption", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -75,18 +75,18 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx != null && PropsValid())
+                if (ocx != null && PropsValid())
                 {
-                    return (Font)GetFontFromIFont((stdole.StdFont)ocx.Font);
+                    return GetFontFromIFont(ocx.Font);
                 }
                 return base.Font;
             }
             set
             {
                 base.Font = value;
-                if ((object)ocx != null)
+                if (ocx != null)
                 {
-                    ocx.Font = (stdole.StdFont)GetIFontFromFont((Font)value);
+                    ocx.Font = (stdole.StdFont)GetIFontFromFont(value);
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx != null && PropsValid())
+                if (ocx != null && PropsValid())
                 {
                     return GetColorFromOleColor(ocx.BackColor);
                 }
@@ -105,9 +105,9 @@ namespace AxXtremeSuiteControls
             set
             {
                 base.BackColor = value;
-                if ((object)ocx != null)
+                if (ocx != null)
                 {
-                    ocx.BackColor = (uint)((int)GetOleColorFromColor(value));
+                    ocx.BackColor = GetOleColorFromColor(value);
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx != null && PropsValid())
+                if (ocx != null && PropsValid())
                 {
                     return GetColorFromOleColor(ocx.ForeColor);
                 }
@@ -126,9 +126,9 @@ namespace AxXtremeSuiteControls
             set
             {
                 base.ForeColor = value;
-                if ((object)ocx != null)
+                if (ocx != null)
                 {
-                    ocx.ForeColor = (uint)((int)GetOleColorFromColor(value));
+                    ocx.ForeColor = GetOleColorFromColor(value);
                 }
             }
         }
@@ -138,7 +138,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -146,7 +146,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -159,7 +159,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx != null && PropsValid())
+                if (ocx != null && PropsValid())
                 {
                     return ocx.Enabled;
                 }
@@ -168,7 +168,7 @@ namespace AxXtremeSuiteControls
             set
             {
                 base.Enabled = value;
-                if ((object)ocx != null)
+                if (ocx != null)
                 {
                     ocx.Enabled = value;
                 }
@@ -180,7 +180,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Default", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -188,7 +188,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Default", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -201,7 +201,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Transparent", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -209,7 +209,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Transparent", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -222,7 +222,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FlatStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -230,7 +230,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("FlatStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -243,7 +243,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("UseVisualStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -251,7 +251,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("UseVisualStyle", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -264,7 +264,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Appearance", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -272,7 +272,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Appearance", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -285,7 +285,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextAlignment", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -293,7 +293,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextAlignment", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -306,7 +306,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MultiLine", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -314,7 +314,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MultiLine", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -327,7 +327,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Checked", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -335,7 +335,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Checked", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -348,19 +348,19 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (Image)GetPictureFromIPicture((stdole.StdPicture)ocx.Picture);
+                return GetPictureFromIPicture(ocx.Picture);
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.Picture = (stdole.StdPicture)GetIPictureFromPicture((Image)value);
+                ocx.Picture = (stdole.StdPicture)GetIPictureFromPicture(value);
             }
         }
 
@@ -369,7 +369,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Icon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -377,7 +377,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Icon", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -390,7 +390,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx != null && PropsValid())
+                if (ocx != null && PropsValid())
                 {
                     return ocx.RightToLeft;
                 }
@@ -399,9 +399,9 @@ namespace AxXtremeSuiteControls
             set
             {
                 base.RightToLeft = value;
-                if ((object)ocx != null)
+                if (ocx != null)
                 {
-                    ocx.RightToLeft = (bool)value;
+                    ocx.RightToLeft = value;
                 }
             }
         }
@@ -411,7 +411,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ImageAlignment", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -419,7 +419,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ImageAlignment", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -432,7 +432,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextImageRelation", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -440,7 +440,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("TextImageRelation", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -453,7 +453,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ImageGap", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -461,7 +461,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ImageGap", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -474,7 +474,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BorderGap", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -482,7 +482,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BorderGap", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -495,7 +495,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Style", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -503,7 +503,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Style", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -516,7 +516,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("EnableMarkup", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -524,7 +524,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("EnableMarkup", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -537,7 +537,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -545,7 +545,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -558,7 +558,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawFocusRect", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -566,7 +566,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DrawFocusRect", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -579,7 +579,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BuddyControl", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -587,7 +587,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BuddyControl", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -600,7 +600,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ControlToolTip", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -608,7 +608,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ControlToolTip", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -621,7 +621,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("GreyDisabledPicture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -629,7 +629,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("GreyDisabledPicture", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -642,7 +642,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -650,7 +650,7 @@ namespace AxXtremeSuiteControls
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -663,7 +663,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("MarkupContext", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -676,7 +676,7 @@ namespace AxXtremeSuiteControls
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("ToolTipContext", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -688,27 +688,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                EventHandler eventHandler = clickEvent;
-                EventHandler eventHandler2;
+                EventHandler handler = clickEvent;
+                EventHandler prevHandler;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref clickEvent, value2, eventHandler2);
+                    prevHandler = handler;
+                    EventHandler newHandler = (EventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref clickEvent, newHandler, prevHandler);
                 }
-                while ((object)eventHandler != eventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                EventHandler eventHandler = clickEvent;
-                EventHandler eventHandler2;
+                EventHandler handler = clickEvent;
+                EventHandler prevHandler;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref clickEvent, value2, eventHandler2);
+                    prevHandler = handler;
+                    EventHandler newHandler = (EventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref clickEvent, newHandler, prevHandler);
                 }
-                while ((object)eventHandler != eventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -716,27 +716,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_MouseDownEventHandler mouseDownEventHandler = mouseDownEvent;
-                _DPushButtonEvents_MouseDownEventHandler mouseDownEventHandler2;
+                _DPushButtonEvents_MouseDownEventHandler handler = mouseDownEvent;
+                _DPushButtonEvents_MouseDownEventHandler prevHandler;
                 do
                 {
-                    mouseDownEventHandler2 = mouseDownEventHandler;
-                    _DPushButtonEvents_MouseDownEventHandler value2 = (_DPushButtonEvents_MouseDownEventHandler)Delegate.Combine(mouseDownEventHandler2, value);
-                    mouseDownEventHandler = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, value2, mouseDownEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_MouseDownEventHandler newHandler = (_DPushButtonEvents_MouseDownEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, newHandler, prevHandler);
                 }
-                while ((object)mouseDownEventHandler != mouseDownEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_MouseDownEventHandler mouseDownEventHandler = mouseDownEvent;
-                _DPushButtonEvents_MouseDownEventHandler mouseDownEventHandler2;
+                _DPushButtonEvents_MouseDownEventHandler handler = mouseDownEvent;
+                _DPushButtonEvents_MouseDownEventHandler prevHandler;
                 do
                 {
-                    mouseDownEventHandler2 = mouseDownEventHandler;
-                    _DPushButtonEvents_MouseDownEventHandler value2 = (_DPushButtonEvents_MouseDownEventHandler)Delegate.Remove(mouseDownEventHandler2, value);
-                    mouseDownEventHandler = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, value2, mouseDownEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_MouseDownEventHandler newHandler = (_DPushButtonEvents_MouseDownEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref mouseDownEvent, newHandler, prevHandler);
                 }
-                while ((object)mouseDownEventHandler != mouseDownEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -744,27 +744,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_MouseMoveEventHandler mouseMoveEventHandler = mouseMoveEvent;
-                _DPushButtonEvents_MouseMoveEventHandler mouseMoveEventHandler2;
+                _DPushButtonEvents_MouseMoveEventHandler handler = mouseMoveEvent;
+                _DPushButtonEvents_MouseMoveEventHandler prevHandler;
                 do
                 {
-                    mouseMoveEventHandler2 = mouseMoveEventHandler;
-                    _DPushButtonEvents_MouseMoveEventHandler value2 = (_DPushButtonEvents_MouseMoveEventHandler)Delegate.Combine(mouseMoveEventHandler2, value);
-                    mouseMoveEventHandler = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, value2, mouseMoveEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_MouseMoveEventHandler newHandler = (_DPushButtonEvents_MouseMoveEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, newHandler, prevHandler);
                 }
-                while ((object)mouseMoveEventHandler != mouseMoveEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_MouseMoveEventHandler mouseMoveEventHandler = mouseMoveEvent;
-                _DPushButtonEvents_MouseMoveEventHandler mouseMoveEventHandler2;
+                _DPushButtonEvents_MouseMoveEventHandler handler = mouseMoveEvent;
+                _DPushButtonEvents_MouseMoveEventHandler prevHandler;
                 do
                 {
-                    mouseMoveEventHandler2 = mouseMoveEventHandler;
-                    _DPushButtonEvents_MouseMoveEventHandler value2 = (_DPushButtonEvents_MouseMoveEventHandler)Delegate.Remove(mouseMoveEventHandler2, value);
-                    mouseMoveEventHandler = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, value2, mouseMoveEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_MouseMoveEventHandler newHandler = (_DPushButtonEvents_MouseMoveEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref mouseMoveEvent, newHandler, prevHandler);
                 }
-                while ((object)mouseMoveEventHandler != mouseMoveEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -772,27 +772,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_MouseUpEventHandler mouseUpEventHandler = mouseUpEvent;
-                _DPushButtonEvents_MouseUpEventHandler mouseUpEventHandler2;
+                _DPushButtonEvents_MouseUpEventHandler handler = mouseUpEvent;
+                _DPushButtonEvents_MouseUpEventHandler prevHandler;
                 do
                 {
-                    mouseUpEventHandler2 = mouseUpEventHandler;
-                    _DPushButtonEvents_MouseUpEventHandler value2 = (_DPushButtonEvents_MouseUpEventHandler)Delegate.Combine(mouseUpEventHandler2, value);
-                    mouseUpEventHandler = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, value2, mouseUpEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_MouseUpEventHandler newHandler = (_DPushButtonEvents_MouseUpEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, newHandler, prevHandler);
                 }
-                while ((object)mouseUpEventHandler != mouseUpEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_MouseUpEventHandler mouseUpEventHandler = mouseUpEvent;
-                _DPushButtonEvents_MouseUpEventHandler mouseUpEventHandler2;
+                _DPushButtonEvents_MouseUpEventHandler handler = mouseUpEvent;
+                _DPushButtonEvents_MouseUpEventHandler prevHandler;
                 do
                 {
-                    mouseUpEventHandler2 = mouseUpEventHandler;
-                    _DPushButtonEvents_MouseUpEventHandler value2 = (_DPushButtonEvents_MouseUpEventHandler)Delegate.Remove(mouseUpEventHandler2, value);
-                    mouseUpEventHandler = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, value2, mouseUpEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_MouseUpEventHandler newHandler = (_DPushButtonEvents_MouseUpEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref mouseUpEvent, newHandler, prevHandler);
                 }
-                while ((object)mouseUpEventHandler != mouseUpEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -800,27 +800,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_KeyDownEventHandler keyDownEventHandler = keyDownEvent;
-                _DPushButtonEvents_KeyDownEventHandler keyDownEventHandler2;
+                _DPushButtonEvents_KeyDownEventHandler handler = keyDownEvent;
+                _DPushButtonEvents_KeyDownEventHandler prevHandler;
                 do
                 {
-                    keyDownEventHandler2 = keyDownEventHandler;
-                    _DPushButtonEvents_KeyDownEventHandler value2 = (_DPushButtonEvents_KeyDownEventHandler)Delegate.Combine(keyDownEventHandler2, value);
-                    keyDownEventHandler = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, value2, keyDownEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_KeyDownEventHandler newHandler = (_DPushButtonEvents_KeyDownEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, newHandler, prevHandler);
                 }
-                while ((object)keyDownEventHandler != keyDownEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_KeyDownEventHandler keyDownEventHandler = keyDownEvent;
-                _DPushButtonEvents_KeyDownEventHandler keyDownEventHandler2;
+                _DPushButtonEvents_KeyDownEventHandler handler = keyDownEvent;
+                _DPushButtonEvents_KeyDownEventHandler prevHandler;
                 do
                 {
-                    keyDownEventHandler2 = keyDownEventHandler;
-                    _DPushButtonEvents_KeyDownEventHandler value2 = (_DPushButtonEvents_KeyDownEventHandler)Delegate.Remove(keyDownEventHandler2, value);
-                    keyDownEventHandler = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, value2, keyDownEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_KeyDownEventHandler newHandler = (_DPushButtonEvents_KeyDownEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref keyDownEvent, newHandler, prevHandler);
                 }
-                while ((object)keyDownEventHandler != keyDownEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -828,27 +828,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_KeyPressEventHandler keyPressEventHandler = keyPressEvent;
-                _DPushButtonEvents_KeyPressEventHandler keyPressEventHandler2;
+                _DPushButtonEvents_KeyPressEventHandler handler = keyPressEvent;
+                _DPushButtonEvents_KeyPressEventHandler prevHandler;
                 do
                 {
-                    keyPressEventHandler2 = keyPressEventHandler;
-                    _DPushButtonEvents_KeyPressEventHandler value2 = (_DPushButtonEvents_KeyPressEventHandler)Delegate.Combine(keyPressEventHandler2, value);
-                    keyPressEventHandler = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, value2, keyPressEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_KeyPressEventHandler newHandler = (_DPushButtonEvents_KeyPressEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, newHandler, prevHandler);
                 }
-                while ((object)keyPressEventHandler != keyPressEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_KeyPressEventHandler keyPressEventHandler = keyPressEvent;
-                _DPushButtonEvents_KeyPressEventHandler keyPressEventHandler2;
+                _DPushButtonEvents_KeyPressEventHandler handler = keyPressEvent;
+                _DPushButtonEvents_KeyPressEventHandler prevHandler;
                 do
                 {
-                    keyPressEventHandler2 = keyPressEventHandler;
-                    _DPushButtonEvents_KeyPressEventHandler value2 = (_DPushButtonEvents_KeyPressEventHandler)Delegate.Remove(keyPressEventHandler2, value);
-                    keyPressEventHandler = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, value2, keyPressEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_KeyPressEventHandler newHandler = (_DPushButtonEvents_KeyPressEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref keyPressEvent, newHandler, prevHandler);
                 }
-                while ((object)keyPressEventHandler != keyPressEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -856,27 +856,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_KeyUpEventHandler keyUpEventHandler = keyUpEvent;
-                _DPushButtonEvents_KeyUpEventHandler keyUpEventHandler2;
+                _DPushButtonEvents_KeyUpEventHandler handler = keyUpEvent;
+                _DPushButtonEvents_KeyUpEventHandler prevHandler;
                 do
                 {
-                    keyUpEventHandler2 = keyUpEventHandler;
-                    _DPushButtonEvents_KeyUpEventHandler value2 = (_DPushButtonEvents_KeyUpEventHandler)Delegate.Combine(keyUpEventHandler2, value);
-                    keyUpEventHandler = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, value2, keyUpEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_KeyUpEventHandler newHandler = (_DPushButtonEvents_KeyUpEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, newHandler, prevHandler);
                 }
-                while ((object)keyUpEventHandler != keyUpEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_KeyUpEventHandler keyUpEventHandler = keyUpEvent;
-                _DPushButtonEvents_KeyUpEventHandler keyUpEventHandler2;
+                _DPushButtonEvents_KeyUpEventHandler handler = keyUpEvent;
+                _DPushButtonEvents_KeyUpEventHandler prevHandler;
                 do
                 {
-                    keyUpEventHandler2 = keyUpEventHandler;
-                    _DPushButtonEvents_KeyUpEventHandler value2 = (_DPushButtonEvents_KeyUpEventHandler)Delegate.Remove(keyUpEventHandler2, value);
-                    keyUpEventHandler = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, value2, keyUpEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_KeyUpEventHandler newHandler = (_DPushButtonEvents_KeyUpEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref keyUpEvent, newHandler, prevHandler);
                 }
-                while ((object)keyUpEventHandler != keyUpEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -884,27 +884,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                EventHandler eventHandler = dropDownEvent;
-                EventHandler eventHandler2;
+                EventHandler handler = dropDownEvent;
+                EventHandler prevHandler;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref dropDownEvent, value2, eventHandler2);
+                    prevHandler = handler;
+                    EventHandler newHandler = (EventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref dropDownEvent, newHandler, prevHandler);
                 }
-                while ((object)eventHandler != eventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                EventHandler eventHandler = dropDownEvent;
-                EventHandler eventHandler2;
+                EventHandler handler = dropDownEvent;
+                EventHandler prevHandler;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref dropDownEvent, value2, eventHandler2);
+                    prevHandler = handler;
+                    EventHandler newHandler = (EventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref dropDownEvent, newHandler, prevHandler);
                 }
-                while ((object)eventHandler != eventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -912,27 +912,27 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_OLEDragOverEventHandler oLEDragOverEventHandler = oleDragOverEvent;
-                _DPushButtonEvents_OLEDragOverEventHandler oLEDragOverEventHandler2;
+                _DPushButtonEvents_OLEDragOverEventHandler handler = oleDragOverEvent;
+                _DPushButtonEvents_OLEDragOverEventHandler prevHandler;
                 do
                 {
-                    oLEDragOverEventHandler2 = oLEDragOverEventHandler;
-                    _DPushButtonEvents_OLEDragOverEventHandler value2 = (_DPushButtonEvents_OLEDragOverEventHandler)Delegate.Combine(oLEDragOverEventHandler2, value);
-                    oLEDragOverEventHandler = System.Threading.Interlocked.CompareExchange(ref oleDragOverEvent, value2, oLEDragOverEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_OLEDragOverEventHandler newHandler = (_DPushButtonEvents_OLEDragOverEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref oleDragOverEvent, newHandler, prevHandler);
                 }
-                while ((object)oLEDragOverEventHandler != oLEDragOverEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_OLEDragOverEventHandler oLEDragOverEventHandler = oleDragOverEvent;
-                _DPushButtonEvents_OLEDragOverEventHandler oLEDragOverEventHandler2;
+                _DPushButtonEvents_OLEDragOverEventHandler handler = oleDragOverEvent;
+                _DPushButtonEvents_OLEDragOverEventHandler prevHandler;
                 do
                 {
-                    oLEDragOverEventHandler2 = oLEDragOverEventHandler;
-                    _DPushButtonEvents_OLEDragOverEventHandler value2 = (_DPushButtonEvents_OLEDragOverEventHandler)Delegate.Remove(oLEDragOverEventHandler2, value);
-                    oLEDragOverEventHandler = System.Threading.Interlocked.CompareExchange(ref oleDragOverEvent, value2, oLEDragOverEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_OLEDragOverEventHandler newHandler = (_DPushButtonEvents_OLEDragOverEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref oleDragOverEvent, newHandler, prevHandler);
                 }
-                while ((object)oLEDragOverEventHandler != oLEDragOverEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
@@ -940,33 +940,33 @@ namespace AxXtremeSuiteControls
         {
             add
             {
-                _DPushButtonEvents_OLEDragDropEventHandler oLEDragDropEventHandler = oleDragDropEvent;
-                _DPushButtonEvents_OLEDragDropEventHandler oLEDragDropEventHandler2;
+                _DPushButtonEvents_OLEDragDropEventHandler handler = oleDragDropEvent;
+                _DPushButtonEvents_OLEDragDropEventHandler prevHandler;
                 do
                 {
-                    oLEDragDropEventHandler2 = oLEDragDropEventHandler;
-                    _DPushButtonEvents_OLEDragDropEventHandler value2 = (_DPushButtonEvents_OLEDragDropEventHandler)Delegate.Combine(oLEDragDropEventHandler2, value);
-                    oLEDragDropEventHandler = System.Threading.Interlocked.CompareExchange(ref oleDragDropEvent, value2, oLEDragDropEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_OLEDragDropEventHandler newHandler = (_DPushButtonEvents_OLEDragDropEventHandler)Delegate.Combine(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref oleDragDropEvent, newHandler, prevHandler);
                 }
-                while ((object)oLEDragDropEventHandler != oLEDragDropEventHandler2);
+                while ((object)handler != prevHandler);
             }
             remove
             {
-                _DPushButtonEvents_OLEDragDropEventHandler oLEDragDropEventHandler = oleDragDropEvent;
-                _DPushButtonEvents_OLEDragDropEventHandler oLEDragDropEventHandler2;
+                _DPushButtonEvents_OLEDragDropEventHandler handler = oleDragDropEvent;
+                _DPushButtonEvents_OLEDragDropEventHandler prevHandler;
                 do
                 {
-                    oLEDragDropEventHandler2 = oLEDragDropEventHandler;
-                    _DPushButtonEvents_OLEDragDropEventHandler value2 = (_DPushButtonEvents_OLEDragDropEventHandler)Delegate.Remove(oLEDragDropEventHandler2, value);
-                    oLEDragDropEventHandler = System.Threading.Interlocked.CompareExchange(ref oleDragDropEvent, value2, oLEDragDropEventHandler2);
+                    prevHandler = handler;
+                    _DPushButtonEvents_OLEDragDropEventHandler newHandler = (_DPushButtonEvents_OLEDragDropEventHandler)Delegate.Remove(prevHandler, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref oleDragDropEvent, newHandler, prevHandler);
                 }
-                while ((object)oLEDragDropEventHandler != oLEDragDropEventHandler2);
+                while ((object)handler != prevHandler);
             }
         }
 
         public virtual void AboutBox()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
