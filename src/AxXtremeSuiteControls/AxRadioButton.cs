@@ -35,8 +35,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     EventHandler comparand = clickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    clickEvent = Interlocked.CompareExchange<EventHandler>(ref this.clickEventHandler, handler3, comparand);
+                    EventHandler newHandler = (EventHandler) Delegate.Combine(comparand, value);
+                    clickEvent = Interlocked.CompareExchange<EventHandler>(ref this.clickEventHandler, newHandler, comparand);
                     if (ReferenceEquals(clickEvent, comparand))
                     {
                         break;
@@ -50,8 +50,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     EventHandler comparand = clickEvent;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    clickEvent = Interlocked.CompareExchange<EventHandler>(ref this.clickEventHandler, handler3, comparand);
+                    EventHandler newHandler = (EventHandler) Delegate.Remove(comparand, value);
+                    clickEvent = Interlocked.CompareExchange<EventHandler>(ref this.clickEventHandler, newHandler, comparand);
                     if (ReferenceEquals(clickEvent, comparand))
                     {
                         break;
@@ -69,8 +69,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     EventHandler comparand = dblClick;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(comparand, value);
-                    dblClick = Interlocked.CompareExchange<EventHandler>(ref this.dblClickHandler, handler3, comparand);
+                    EventHandler newHandler = (EventHandler) Delegate.Combine(comparand, value);
+                    dblClick = Interlocked.CompareExchange<EventHandler>(ref this.dblClickHandler, newHandler, comparand);
                     if (ReferenceEquals(dblClick, comparand))
                     {
                         break;
@@ -84,8 +84,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     EventHandler comparand = dblClick;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(comparand, value);
-                    dblClick = Interlocked.CompareExchange<EventHandler>(ref this.dblClickHandler, handler3, comparand);
+                    EventHandler newHandler = (EventHandler) Delegate.Remove(comparand, value);
+                    dblClick = Interlocked.CompareExchange<EventHandler>(ref this.dblClickHandler, newHandler, comparand);
                     if (ReferenceEquals(dblClick, comparand))
                     {
                         break;
@@ -103,8 +103,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_MouseDownEventHandler comparand = mouseDownEvent;
-                    _DRadioButtonEvents_MouseDownEventHandler handler3 = (_DRadioButtonEvents_MouseDownEventHandler) Delegate.Combine(comparand, value);
-                    mouseDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseDownEventHandler>(ref this.mouseDownEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_MouseDownEventHandler newHandler = (_DRadioButtonEvents_MouseDownEventHandler) Delegate.Combine(comparand, value);
+                    mouseDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseDownEventHandler>(ref this.mouseDownEventHandler, newHandler, comparand);
                     if (ReferenceEquals(mouseDownEvent, comparand))
                     {
                         break;
@@ -118,8 +118,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_MouseDownEventHandler comparand = mouseDownEvent;
-                    _DRadioButtonEvents_MouseDownEventHandler handler3 = (_DRadioButtonEvents_MouseDownEventHandler) Delegate.Remove(comparand, value);
-                    mouseDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseDownEventHandler>(ref this.mouseDownEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_MouseDownEventHandler newHandler = (_DRadioButtonEvents_MouseDownEventHandler) Delegate.Remove(comparand, value);
+                    mouseDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseDownEventHandler>(ref this.mouseDownEventHandler, newHandler, comparand);
                     if (ReferenceEquals(mouseDownEvent, comparand))
                     {
                         break;
@@ -137,8 +137,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_MouseMoveEventHandler comparand = mouseMoveEvent;
-                    _DRadioButtonEvents_MouseMoveEventHandler handler3 = (_DRadioButtonEvents_MouseMoveEventHandler) Delegate.Combine(comparand, value);
-                    mouseMoveEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseMoveEventHandler>(ref this.mouseMoveEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_MouseMoveEventHandler newHandler = (_DRadioButtonEvents_MouseMoveEventHandler) Delegate.Combine(comparand, value);
+                    mouseMoveEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseMoveEventHandler>(ref this.mouseMoveEventHandler, newHandler, comparand);
                     if (ReferenceEquals(mouseMoveEvent, comparand))
                     {
                         break;
@@ -152,8 +152,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_MouseMoveEventHandler comparand = mouseMoveEvent;
-                    _DRadioButtonEvents_MouseMoveEventHandler handler3 = (_DRadioButtonEvents_MouseMoveEventHandler) Delegate.Remove(comparand, value);
-                    mouseMoveEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseMoveEventHandler>(ref this.mouseMoveEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_MouseMoveEventHandler newHandler = (_DRadioButtonEvents_MouseMoveEventHandler) Delegate.Remove(comparand, value);
+                    mouseMoveEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseMoveEventHandler>(ref this.mouseMoveEventHandler, newHandler, comparand);
                     if (ReferenceEquals(mouseMoveEvent, comparand))
                     {
                         break;
@@ -171,8 +171,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_MouseUpEventHandler comparand = mouseUpEvent;
-                    _DRadioButtonEvents_MouseUpEventHandler handler3 = (_DRadioButtonEvents_MouseUpEventHandler) Delegate.Combine(comparand, value);
-                    mouseUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseUpEventHandler>(ref this.mouseUpEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_MouseUpEventHandler newHandler = (_DRadioButtonEvents_MouseUpEventHandler) Delegate.Combine(comparand, value);
+                    mouseUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseUpEventHandler>(ref this.mouseUpEventHandler, newHandler, comparand);
                     if (ReferenceEquals(mouseUpEvent, comparand))
                     {
                         break;
@@ -186,8 +186,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_MouseUpEventHandler comparand = mouseUpEvent;
-                    _DRadioButtonEvents_MouseUpEventHandler handler3 = (_DRadioButtonEvents_MouseUpEventHandler) Delegate.Remove(comparand, value);
-                    mouseUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseUpEventHandler>(ref this.mouseUpEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_MouseUpEventHandler newHandler = (_DRadioButtonEvents_MouseUpEventHandler) Delegate.Remove(comparand, value);
+                    mouseUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_MouseUpEventHandler>(ref this.mouseUpEventHandler, newHandler, comparand);
                     if (ReferenceEquals(mouseUpEvent, comparand))
                     {
                         break;
@@ -205,8 +205,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_KeyDownEventHandler comparand = keyDownEvent;
-                    _DRadioButtonEvents_KeyDownEventHandler handler3 = (_DRadioButtonEvents_KeyDownEventHandler) Delegate.Combine(comparand, value);
-                    keyDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyDownEventHandler>(ref this.keyDownEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_KeyDownEventHandler newHandler = (_DRadioButtonEvents_KeyDownEventHandler) Delegate.Combine(comparand, value);
+                    keyDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyDownEventHandler>(ref this.keyDownEventHandler, newHandler, comparand);
                     if (ReferenceEquals(keyDownEvent, comparand))
                     {
                         break;
@@ -220,8 +220,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_KeyDownEventHandler comparand = keyDownEvent;
-                    _DRadioButtonEvents_KeyDownEventHandler handler3 = (_DRadioButtonEvents_KeyDownEventHandler) Delegate.Remove(comparand, value);
-                    keyDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyDownEventHandler>(ref this.keyDownEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_KeyDownEventHandler newHandler = (_DRadioButtonEvents_KeyDownEventHandler) Delegate.Remove(comparand, value);
+                    keyDownEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyDownEventHandler>(ref this.keyDownEventHandler, newHandler, comparand);
                     if (ReferenceEquals(keyDownEvent, comparand))
                     {
                         break;
@@ -239,8 +239,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_KeyPressEventHandler comparand = keyPressEvent;
-                    _DRadioButtonEvents_KeyPressEventHandler handler3 = (_DRadioButtonEvents_KeyPressEventHandler) Delegate.Combine(comparand, value);
-                    keyPressEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyPressEventHandler>(ref this.keyPressEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_KeyPressEventHandler newHandler = (_DRadioButtonEvents_KeyPressEventHandler) Delegate.Combine(comparand, value);
+                    keyPressEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyPressEventHandler>(ref this.keyPressEventHandler, newHandler, comparand);
                     if (ReferenceEquals(keyPressEvent, comparand))
                     {
                         break;
@@ -254,8 +254,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_KeyPressEventHandler comparand = keyPressEvent;
-                    _DRadioButtonEvents_KeyPressEventHandler handler3 = (_DRadioButtonEvents_KeyPressEventHandler) Delegate.Remove(comparand, value);
-                    keyPressEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyPressEventHandler>(ref this.keyPressEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_KeyPressEventHandler newHandler = (_DRadioButtonEvents_KeyPressEventHandler) Delegate.Remove(comparand, value);
+                    keyPressEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyPressEventHandler>(ref this.keyPressEventHandler, newHandler, comparand);
                     if (ReferenceEquals(keyPressEvent, comparand))
                     {
                         break;
@@ -273,8 +273,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_KeyUpEventHandler comparand = keyUpEvent;
-                    _DRadioButtonEvents_KeyUpEventHandler handler3 = (_DRadioButtonEvents_KeyUpEventHandler) Delegate.Combine(comparand, value);
-                    keyUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyUpEventHandler>(ref this.keyUpEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_KeyUpEventHandler newHandler = (_DRadioButtonEvents_KeyUpEventHandler) Delegate.Combine(comparand, value);
+                    keyUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyUpEventHandler>(ref this.keyUpEventHandler, newHandler, comparand);
                     if (ReferenceEquals(keyUpEvent, comparand))
                     {
                         break;
@@ -288,8 +288,8 @@ namespace AxXtremeSuiteControls
                 while (true)
                 {
                     _DRadioButtonEvents_KeyUpEventHandler comparand = keyUpEvent;
-                    _DRadioButtonEvents_KeyUpEventHandler handler3 = (_DRadioButtonEvents_KeyUpEventHandler) Delegate.Remove(comparand, value);
-                    keyUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyUpEventHandler>(ref this.keyUpEventHandler, handler3, comparand);
+                    _DRadioButtonEvents_KeyUpEventHandler newHandler = (_DRadioButtonEvents_KeyUpEventHandler) Delegate.Remove(comparand, value);
+                    keyUpEvent = Interlocked.CompareExchange<_DRadioButtonEvents_KeyUpEventHandler>(ref this.keyUpEventHandler, newHandler, comparand);
                     if (ReferenceEquals(keyUpEvent, comparand))
                     {
                         break;
@@ -303,13 +303,13 @@ namespace AxXtremeSuiteControls
             
             add
             {
-                _DRadioButtonEvents_OLEDragOverEventHandler oLEDragOver = this.oleDragOverHandler;
+                _DRadioButtonEvents_OLEDragOverEventHandler oleDragOver = this.oleDragOverHandler;
                 while (true)
                 {
-                    _DRadioButtonEvents_OLEDragOverEventHandler comparand = oLEDragOver;
-                    _DRadioButtonEvents_OLEDragOverEventHandler handler3 = (_DRadioButtonEvents_OLEDragOverEventHandler) Delegate.Combine(comparand, value);
-                    oLEDragOver = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragOverEventHandler>(ref this.oleDragOverHandler, handler3, comparand);
-                    if (ReferenceEquals(oLEDragOver, comparand))
+                    _DRadioButtonEvents_OLEDragOverEventHandler comparand = oleDragOver;
+                    _DRadioButtonEvents_OLEDragOverEventHandler newHandler = (_DRadioButtonEvents_OLEDragOverEventHandler) Delegate.Combine(comparand, value);
+                    oleDragOver = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragOverEventHandler>(ref this.oleDragOverHandler, newHandler, comparand);
+                    if (ReferenceEquals(oleDragOver, comparand))
                     {
                         break;
                     }
@@ -318,13 +318,13 @@ namespace AxXtremeSuiteControls
             
             remove
             {
-                _DRadioButtonEvents_OLEDragOverEventHandler oLEDragOver = this.oleDragOverHandler;
+                _DRadioButtonEvents_OLEDragOverEventHandler oleDragOver = this.oleDragOverHandler;
                 while (true)
                 {
-                    _DRadioButtonEvents_OLEDragOverEventHandler comparand = oLEDragOver;
-                    _DRadioButtonEvents_OLEDragOverEventHandler handler3 = (_DRadioButtonEvents_OLEDragOverEventHandler) Delegate.Remove(comparand, value);
-                    oLEDragOver = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragOverEventHandler>(ref this.oleDragOverHandler, handler3, comparand);
-                    if (ReferenceEquals(oLEDragOver, comparand))
+                    _DRadioButtonEvents_OLEDragOverEventHandler comparand = oleDragOver;
+                    _DRadioButtonEvents_OLEDragOverEventHandler newHandler = (_DRadioButtonEvents_OLEDragOverEventHandler) Delegate.Remove(comparand, value);
+                    oleDragOver = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragOverEventHandler>(ref this.oleDragOverHandler, newHandler, comparand);
+                    if (ReferenceEquals(oleDragOver, comparand))
                     {
                         break;
                     }
@@ -337,13 +337,13 @@ namespace AxXtremeSuiteControls
             
             add
             {
-                _DRadioButtonEvents_OLEDragDropEventHandler oLEDragDrop = this.oleDragDropHandler;
+                _DRadioButtonEvents_OLEDragDropEventHandler oleDragDrop = this.oleDragDropHandler;
                 while (true)
                 {
-                    _DRadioButtonEvents_OLEDragDropEventHandler comparand = oLEDragDrop;
-                    _DRadioButtonEvents_OLEDragDropEventHandler handler3 = (_DRadioButtonEvents_OLEDragDropEventHandler) Delegate.Combine(comparand, value);
-                    oLEDragDrop = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragDropEventHandler>(ref this.oleDragDropHandler, handler3, comparand);
-                    if (ReferenceEquals(oLEDragDrop, comparand))
+                    _DRadioButtonEvents_OLEDragDropEventHandler comparand = oleDragDrop;
+                    _DRadioButtonEvents_OLEDragDropEventHandler newHandler = (_DRadioButtonEvents_OLEDragDropEventHandler) Delegate.Combine(comparand, value);
+                    oleDragDrop = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragDropEventHandler>(ref this.oleDragDropHandler, newHandler, comparand);
+                    if (ReferenceEquals(oleDragDrop, comparand))
                     {
                         break;
                     }
@@ -352,13 +352,13 @@ namespace AxXtremeSuiteControls
             
             remove
             {
-                _DRadioButtonEvents_OLEDragDropEventHandler oLEDragDrop = this.oleDragDropHandler;
+                _DRadioButtonEvents_OLEDragDropEventHandler oleDragDrop = this.oleDragDropHandler;
                 while (true)
                 {
-                    _DRadioButtonEvents_OLEDragDropEventHandler comparand = oLEDragDrop;
-                    _DRadioButtonEvents_OLEDragDropEventHandler handler3 = (_DRadioButtonEvents_OLEDragDropEventHandler) Delegate.Remove(comparand, value);
-                    oLEDragDrop = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragDropEventHandler>(ref this.oleDragDropHandler, handler3, comparand);
-                    if (ReferenceEquals(oLEDragDrop, comparand))
+                    _DRadioButtonEvents_OLEDragDropEventHandler comparand = oleDragDrop;
+                    _DRadioButtonEvents_OLEDragDropEventHandler newHandler = (_DRadioButtonEvents_OLEDragDropEventHandler) Delegate.Remove(comparand, value);
+                    oleDragDrop = Interlocked.CompareExchange<_DRadioButtonEvents_OLEDragDropEventHandler>(ref this.oleDragDropHandler, newHandler, comparand);
+                    if (ReferenceEquals(oleDragDrop, comparand))
                     {
                         break;
                     }
