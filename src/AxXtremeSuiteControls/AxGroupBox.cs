@@ -68,7 +68,7 @@ namespace AxXtremeSuiteControls
             {
                 if (((ocx != null) && PropsValid()))
                 {
-                    return System.Windows.Forms.AxHost.GetFontFromIFont(((object)(ocx.Font)));
+                    return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.Font);
                 }
                 return base.Font;
             }

@@ -137,7 +137,7 @@ namespace AxXtremeSuiteControls
             {
                 if ((ocx != null && PropsValid()))
                 {
-                    return (System.Drawing.Font)AxHost.GetFontFromIFont(((object)(ocx.Font)));
+                    return AxHost.GetFontFromIFont(ocx.Font);
                 }
                 else
                 {
@@ -455,7 +455,7 @@ namespace AxXtremeSuiteControls
                 eventMulticaster = new AxLabelEventMulticaster(this);
                 cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(XtremeSuiteControls._DLabelEvents));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -466,7 +466,7 @@ namespace AxXtremeSuiteControls
             {
                 cookie.Disconnect();
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -480,7 +480,7 @@ namespace AxXtremeSuiteControls
             {
                 ocx = (XtremeSuiteControls._DLabel)GetOcx();
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }

@@ -265,7 +265,7 @@ namespace AxXtremeSuiteControls
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.MouseIcon)));
+                return GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             set
             {
