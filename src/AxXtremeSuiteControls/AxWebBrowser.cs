@@ -414,7 +414,7 @@ namespace AxXtremeSuiteControls {
         this.ocx.Stop();
     }
     
-    public virtual void Refresh() {
+    public new virtual void Refresh() {
         if ((this.ocx == null)) {
             throw new AxHost.InvalidActiveXStateException("Refresh", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
