@@ -14,24 +14,21 @@ namespace AxXtremeSuiteControls
 
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
-			_DProgressBarEvents_MouseDownEvent e;
-			e = new _DProgressBarEvents_MouseDownEvent(button, shift, x, y);
+			_DProgressBarEvents_MouseDownEvent e = new _DProgressBarEvents_MouseDownEvent(button, shift, x, y);
 
 			parent.RaiseOnMouseDownEvent(parent, e);
 		}
 
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
-			_DProgressBarEvents_MouseMoveEvent e;
-			e = new _DProgressBarEvents_MouseMoveEvent(button, shift, x, y);
+			_DProgressBarEvents_MouseMoveEvent e = new _DProgressBarEvents_MouseMoveEvent(button, shift, x, y);
 
 			parent.RaiseOnMouseMoveEvent(parent, e);
 		}
 
 		public virtual void MouseUp(short button, short shift, int x, int y)
 		{
-			_DProgressBarEvents_MouseUpEvent e;
-			e = new _DProgressBarEvents_MouseUpEvent(button, shift, x, y);
+			_DProgressBarEvents_MouseUpEvent e = new _DProgressBarEvents_MouseUpEvent(button, shift, x, y);
 
 			parent.RaiseOnMouseUpEvent(parent, e);
 		}

@@ -15,16 +15,14 @@ namespace AxXtremeSuiteControls
 
 		public virtual void Change()
 		{
-			System.EventArgs e;
-			e = new System.EventArgs();
+			System.EventArgs e = new System.EventArgs();
 
 			parent.RaiseOnChange(parent, e);
 		}
 
 		public virtual void Scroll()
 		{
-			System.EventArgs e;
-			e = new System.EventArgs();
+			System.EventArgs e = new System.EventArgs();
 
 			parent.RaiseOnScroll(parent, e);
 		}
