@@ -20,7 +20,7 @@ public class AxCheckBoxTests
 
             Assert.Equal(1, received.shift);
             Assert.Equal(13, keyCode);
-            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(new Action(checkBox.AboutBox));
+            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(checkBox.AboutBox);
             Assert.Contains("Invoke:AboutBox", error.ToString());
         }
     }

@@ -20,7 +20,7 @@ public class AxFlatEditTests
 
             Assert.NotNull(received);
             Assert.Equal(66, keyAscii);
-            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(new Action(edit.AboutBox));
+            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(edit.AboutBox);
             Assert.Contains("Invoke:AboutBox", error.ToString());
         }
     }

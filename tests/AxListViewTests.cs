@@ -6,7 +6,7 @@ using Xunit;
 public class AxListViewTests
 {
     [Fact]
-    public void AfterLabelEditReachesTheHandlerAndItsNewStringComesBack()
+    public void AfterLabelEditReachesTheHandlerAndBothRefArgumentsComeBack()
     {
         using (var form = new Form())
         {

@@ -21,7 +21,7 @@ public class AxProgressBarTests
             Assert.Equal(2, received.shift);
             Assert.Equal(30, received.x);
             Assert.Equal(40, received.y);
-            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(new Action(progressBar.AboutBox));
+            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(progressBar.AboutBox);
             Assert.Contains("Invoke:AboutBox", error.ToString());
         }
     }

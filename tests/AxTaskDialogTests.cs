@@ -20,7 +20,7 @@ public class AxTaskDialogTests
 
             Assert.Equal(7, received.id);
             Assert.Equal(false, closeDialog);
-            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(new Action(dialog.AboutBox));
+            var error = Assert.Throws<AxHost.InvalidActiveXStateException>(dialog.AboutBox);
             Assert.Contains("Invoke:AboutBox", error.ToString());
         }
     }

@@ -12,14 +12,14 @@ public class AxWebBrowserTests
         {
             var browser = new AxWebBrowser();
             form.Controls.Add(browser);
-            object url = null;
-            browser.BeforeNavigate2 += (s, e) => { url = e.uRL; e.cancel = true; };
+            object receivedUrl = null;
+            browser.BeforeNavigate2 += (s, e) => { receivedUrl = e.uRL; e.cancel = true; };
             object uRL = "http://localhost/", flags = 0, frame = "", postData = null, headers = "";
             var cancel = false;
 
             new AxWebBrowserEventMulticaster(browser).BeforeNavigate2(null, ref uRL, ref flags, ref frame, ref postData, ref headers, ref cancel);
 
-            Assert.Equal("http://localhost/", url);
+            Assert.Equal("http://localhost/", receivedUrl);
             Assert.True(cancel);
             var error = Assert.Throws<AxHost.InvalidActiveXStateException>(() => browser.LocationURL);
             Assert.Contains("PropertyGet:LocationURL", error.ToString());

@@ -4,7 +4,7 @@ using Xunit;
 
 public class EventSubscriptionTests
 {
-    // The wrappers whose events have their own add and remove accessors: of two handlers, the one
+    // Wrappers whose events have their own add and remove accessors: of two handlers, the one
     // removed is no longer called and the other still is.
     [Fact]
     public void ARemovedHandlerIsNoLongerCalledAndTheOtherStillIs()

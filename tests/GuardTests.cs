@@ -12,8 +12,8 @@ public class GuardTests
     {
         var comboBox = new AxComboBox();
 
-        var set = Assert.Throws<AxHost.InvalidActiveXStateException>(new Action(() => comboBox.ListIndex = 2));
-        var call = Assert.Throws<AxHost.InvalidActiveXStateException>(new Action(() => comboBox.AddItem("First")));
+        var set = Assert.Throws<AxHost.InvalidActiveXStateException>(() => comboBox.ListIndex = 2);
+        var call = Assert.Throws<AxHost.InvalidActiveXStateException>(() => comboBox.AddItem("First"));
 
         Assert.Contains("PropertySet:ListIndex", set.ToString());
         Assert.Contains("Invoke:AddItem", call.ToString());
@@ -21,7 +21,7 @@ public class GuardTests
 
     // The properties that AxHost also has fall back to AxHost's own value while no ActiveX control is there.
     [Fact]
-    public void AmbientPropertiesFallBackToTheHostWithoutTheActiveXControl()
+    public void PropertiesThatAxHostAlsoHasFallBackToItWithoutTheActiveXControl()
     {
         var label = new AxLabel();
         var groupBox = new AxGroupBox();
