@@ -50,7 +50,7 @@ namespace AxXtremeSuiteControls
             }
         }
         /// <summary>
-        /// Gets or sets the minimal selection.
+        /// Gets or sets the lowest value of the slider's range.
         /// </summary>
         [DispId(1)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -71,7 +71,7 @@ namespace AxXtremeSuiteControls
             }
         }
         /// <summary>
-        /// Gets or sets the maximal selection.
+        /// Gets or sets the highest value of the slider's range.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(2)]
@@ -155,7 +155,7 @@ namespace AxXtremeSuiteControls
             }
         }
         /// <summary>
-        /// Gets a value indicating the window handle for the control.
+        /// Gets or sets the window handle for the control.
         /// </summary>
         [Browsable(false)]
         [ComAliasName("System.Int32")]
